@@ -610,5 +610,5 @@ namespace GameDataEditor
         public static string SupportLanguageTable_spl_40 = "spl_40";
         public static string SupportLanguageTable_spl_41 = "spl_41";
         public static string SupportLanguageTable_spl_42 = "spl_42";
-        }
+    }
 }
